@@ -32,7 +32,7 @@ namespace TeleportAndScenes
     // ----- scene loaders -----
     private void LoadEyeScene()
     {
-        LoadManager.LoadScene(OWScene.SolarSystem, LoadManager.FadeType.ToBlack, 1f, true);
+        LoadManager.LoadScene(OWScene.EyeOfTheUniverse, LoadManager.FadeType.ToBlack, 1f, true);
     }
 
     private void LoadCreditsScene()
@@ -48,12 +48,12 @@ namespace TeleportAndScenes
 
     private void LoadMainMenuScene()
     {
-        LoadManager.LoadScene(OWScene.Undefined, LoadManager.FadeType.ToBlack, 1f, true);
+        LoadManager.LoadScene(OWScene.TitleScreen, LoadManager.FadeType.ToBlack, 1f, true);
     }
 
     private void LoadSolarSystemScene()
     {
-        LoadManager.LoadScene(OWScene.TitleScreen, LoadManager.FadeType.ToBlack, 1f, true);
+        LoadManager.LoadScene(OWScene.SolarSystem, LoadManager.FadeType.ToBlack, 1f, true);
     }
 
     }
