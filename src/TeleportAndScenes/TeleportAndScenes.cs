@@ -37,7 +37,6 @@ namespace TeleportAndScenes
 
     private void LoadCreditsScene()
     {
-        
         LoadManager.LoadScene(OWScene.Credits_Fast, LoadManager.FadeType.ToBlack, 1f, true);
     }
 
